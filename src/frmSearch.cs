@@ -930,8 +930,9 @@ namespace Ch4_3_Tables
             //Set the ComboBox data soures.
             cboSearch.Focus();
             // Assigning DataSource, DisplayMember and SelectedIndex can each raise
-            // SelectedIndexChanged. Those events are dispatched on the old mintRadChecked, because
-            // the mode is only updated at the end.
+            // SelectedIndexChanged. The mode is cleared first so that those events are ignored,
+            // rather than looking the new values up in the old mode, and set again at the end.
+            mintRadChecked = 0;
             cboSearch.DataSource = DsAuthorsTitles1.Tables["authors"];
             // The authors select fetches no au_name column, so this binding and Findtitles depend
             // on a column defined in the dsAuthorsTitles schema.
@@ -955,6 +956,8 @@ namespace Ch4_3_Tables
 
             //Set the ComboBox data soures
             cboSearch.Focus();
+            // Selection events raised while rebinding are ignored, as in radAuthor_CheckedChanged.
+            mintRadChecked = 0;
             cboSearch.DataSource = DsAuthorsTitles1.Tables["titles"];
             cboSearch.DisplayMember = "title";
             cboSearch.ValueMember = "title_id";

@@ -78,6 +78,10 @@ namespace Ch4_3_Tables.Tests
                 ComboBox cbo = Find<ComboBox>(form, "cboSearch");
                 RadioButton radAuthor = Find<RadioButton>(form, "radAuthor");
                 RadioButton radTitle = Find<RadioButton>(form, "radTitle");
+                // Mono's ComboBox swallows what a handler throws while its DataSource changes. A
+                // handler added after the form's runs only for events that the form's handler got through.
+                int selectionEvents = 0;
+                cbo.SelectedIndexChanged += (s, e) => selectionEvents++;
 
                 radAuthor.Checked = true;
                 radTitle.Checked = true;
@@ -90,6 +94,8 @@ namespace Ch4_3_Tables.Tests
                 Assert.Equal(new[] { "Akiko Yokomoto", "Michael O'Leary", "Burt Gringlesby" }, Results(form));
 
                 radAuthor.Checked = true;
+                // Three rebinds, one pick and the index reset when Title is left: none may throw.
+                Assert.Equal(5, selectionEvents);
                 Pick(cbo, "Marjorie Green");
                 Assert.Equal(new[] { "The Busy Executive's Database Guide", "You Can Combat Computer Stress!" }, Results(form));
             }
