@@ -1013,8 +1013,8 @@ namespace Ch4_3_Tables
                 foreach (System.Data.DataRow drCurrent in childs)
                 {
                     //Display the related author or authors in the ListBox control
-                    string strTitle = Conversions.ToString(drCurrent.GetParentRow("AuthorsInt")["au_name"]);
-                    lstResults.Items.Add(strTitle);
+                    string strAuthor = Conversions.ToString(drCurrent.GetParentRow("AuthorsInt")["au_name"]);
+                    lstResults.Items.Add(strAuthor);
                 }
             }
         }
