@@ -1009,8 +1009,7 @@ namespace Ch4_3_Tables
 
                 // TitlesInt children are the link rows for this title. Each row's AuthorsInt
                 // parent is one author, so a title with three link rows lists three names.
-                System.Data.DataRow[] childs = dr.GetChildRows("TitlesInt");
-                foreach (System.Data.DataRow drCurrent in childs)
+                foreach (System.Data.DataRow drCurrent in dr.GetChildRows("TitlesInt"))
                 {
                     //Display the related author or authors in the ListBox control
                     string strAuthor = Conversions.ToString(drCurrent.GetParentRow("AuthorsInt")["au_name"]);
